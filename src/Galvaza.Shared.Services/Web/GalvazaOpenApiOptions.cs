@@ -57,7 +57,6 @@ public sealed record GalvazaOpenApiOptions
   /// Aktiviert die Bearer-Authentifizierung (JWT) im OpenAPI-Dokument und in Scalar/ReDoc.
   /// </summary>
   public bool BearerAuthentication { get; init; }
-    = false;
 
   /// <summary>
   /// Tag-Beschreibungen, die anwendungszentrisch gesetzt werden.
